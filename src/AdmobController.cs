@@ -1,3 +1,7 @@
+using System.Windows;
+using System.Windows.Controls;
+using GoogleAds;
+
 namespace Chophands_WP8_Plugins{
     public class AdmobController
     {
@@ -24,23 +28,35 @@ namespace Chophands_WP8_Plugins{
             }
         }
 
+        private bool isTestModel;
+        private Grid grid;
+        private AdView banner;
+        private InterstitialAd interstitial;
+
         /// <summary>
-        /// Every member below ignores its arguments and does nothing.
+        /// Every member below keeps its settings or shows the ads on the UI thread.
         /// </summary>
-        public void setTestModel(bool isTestModel) { }
-        public void setGrid(object bannerPanel) { }
-        public void installBanner(string bannerId, int bannerPosition) { }
+        public void setTestModel(bool isTestModel) { this.isTestModel = isTestModel; }
+        public void setGrid(object bannerPanel) { grid = (Grid)bannerPanel; }
+        public void installBanner(string bannerId, int bannerPosition) { Dispatcher.InvokeOnUIThread(() => {
+            banner = new AdView { AdUnitID = bannerId, VerticalAlignment = (VerticalAlignment)bannerPosition };
+            grid.Children.Add(banner);
+            banner.LoadAd(new AdRequest { ForceTesting = isTestModel });
+        }); }
 
         public void showBanner() { 
-            
+            Dispatcher.InvokeOnUIThread(() => banner.Visibility = Visibility.Visible);
         }
         public void hideBanner() { 
-            
+            Dispatcher.InvokeOnUIThread(() => banner.Visibility = Visibility.Collapsed);
         }
 
-        public void installInterstitial(string interstitialId){}
+        public void installInterstitial(string interstitialId){ Dispatcher.InvokeOnUIThread(() => {
+            interstitial = new InterstitialAd(interstitialId);
+            interstitial.LoadAd(new AdRequest { ForceTesting = isTestModel });
+        }); }
 
-        public void showInterstitial(){}
+        public void showInterstitial(){ Dispatcher.InvokeOnUIThread(() => interstitial.ShowAd()); }
        
         
       

@@ -1,3 +1,7 @@
+using System;
+using System.Windows;
+using Windows.System;
+
 namespace Chophands_WP8_Plugins{
     public class ButtonController
     {
@@ -16,18 +20,18 @@ namespace Chophands_WP8_Plugins{
             } }            
         }
         /// <summary>
-        /// These bodies are empty, so calls have no effect.
+        /// Each button quits the app or opens the store, on the UI thread.
         /// </summary>
         public void quitApp(){
-
+            Dispatcher.InvokeOnUIThread(() => Application.Current.Terminate());
         }
 
         public void rate(){
-
+            Dispatcher.InvokeOnUIThread(() => Launcher.LaunchUriAsync(new Uri("zune:reviewapp")));
         }
 
         public void moreGame(){
-
+            Dispatcher.InvokeOnUIThread(() => Launcher.LaunchUriAsync(new Uri("zune:search?publisher=Chophands")));
         }
     }
 }
